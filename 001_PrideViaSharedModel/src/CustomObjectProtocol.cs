@@ -3,6 +3,11 @@ using System.Runtime.Serialization;
 
 namespace PrideVia.Shared.Model
 {
+    [DataContract(Namespace="CustomObject")]
+    public class CustomObject
+    {
+    }
+
     [DataContract(Namespace="CustomObjectColumn")]
     public class CustomObjectColumn
     {

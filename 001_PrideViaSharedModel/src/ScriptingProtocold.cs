@@ -350,6 +350,20 @@ namespace PrideVia.Shared.Model
         Last
     }
 
+    /// <summary>
+    /// The weekday whose occurrence OnMode picks, in the order that the weekly rule lists its days.
+    /// </summary>
+    public enum PublicScheduleRecurrenceOnValue
+    {
+        Monday,
+        Tuesday,
+        Wednesday,
+        Thursday,
+        Friday,
+        Saturday,
+        Sunday
+    }
+
     [DataContract(Namespace = "PolicySchedule")]
     public class PolicyScheduleParameter
     {
@@ -461,6 +475,11 @@ namespace PrideVia.Shared.Model
     }
 
     [DataContract(Namespace = "")]
+    public class WindowsAuditRuleSetHeader
+    {
+    }
+
+    [DataContract(Namespace = "")]
     public class WindowsAuditRuleSet : WindowsAuditRuleSetHeader
     {
         [DataMember]
@@ -490,6 +509,11 @@ namespace PrideVia.Shared.Model
 
         [DataMember]
         public String Description { get; set; }
+    }
+
+    [DataContract(Namespace = "")]
+    public class WindowsPerformanceTemplateSetHeader
+    {
     }
 
     [DataContract(Namespace = "")]
@@ -531,6 +555,11 @@ namespace PrideVia.Shared.Model
         Warning,
         Critical,
         Error
+    }
+
+    [DataContract(Namespace = "")]
+    public class WindowsServiceComplianceSetHeader
+    {
     }
 
     [DataContract(Namespace = "")]
@@ -589,6 +618,11 @@ namespace PrideVia.Shared.Model
         /// </summary>
         All = ContinuePending + Paused + PausePending + Running + StartPending + Stopped + StopPending
     };
+
+    [DataContract(Namespace = "")]
+    public class WindowsApplicationComplianceSetHeader
+    {
+    }
 
     [DataContract(Namespace = "")]
     public class WindowsApplicationComplianceSet : WindowsApplicationComplianceSetHeader
