@@ -74,7 +74,7 @@ namespace ScriptRunnerDataProvider
             // InvalidOperationException on the null Guid?; callers must obtain the id before
             // registering.
             retVal.DeviceId = deviceId.Value;
-            retVal.ErrorStatus = DeviceInfoErrorStatus.Success;
+            retVal.ErrorStatus = DeviceInfoErrorStatus.None;
             return retVal;
         }
 
