@@ -1,7 +1,6 @@
 // Stand-in for the policy execution engine's policy runner. Each Activity runs in file order as a
 // PowerShell script through pwsh, else powershell, as the current user: the stand-in does not log
 // on as the policy's UserName.
-using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -40,10 +39,6 @@ namespace PolicyExecutionEngine
             foreach (XElement activity in XElement.Parse(policy.PolicyXml).Elements("Activity"))
             {
                 string name = (string)activity.Attribute("Name");
-                if (!SuppressScriptConsoleMessages)
-                {
-                    Console.WriteLine($"Running activity {name}");
-                }
                 var start = new ProcessStartInfo(shell, new[] { "-NoProfile", "-NonInteractive", "-Command", variables + activity.Value })
                 {
                     RedirectStandardOutput = true,
