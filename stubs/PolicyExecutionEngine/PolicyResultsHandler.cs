@@ -1,6 +1,5 @@
 // Stand-in for the policy execution engine's results handler: the activities of the last run,
 // each with its name, status, output and error lines.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using PolicyExecutor;
-using ScriptRunner;
 using Xunit;
 
 namespace ScriptRunner.Tests
