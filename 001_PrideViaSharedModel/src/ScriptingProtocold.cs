@@ -461,11 +461,11 @@ namespace PrideVia.Shared.Model
     [Flags]
     public enum WindowsAuditRuleLevel
     {
-        Information = 1,
-        Warning = 4,
-        Error = 8,
-        SuccessAudit = 32,
-        FailureAudit = 64,
+        Information = 4,
+        Warning = 2,
+        Error = 1,
+        SuccessAudit = 8,
+        FailureAudit = 16,
 
         /// <summary>
         /// Sum equals a bitwise OR here because every member is a distinct single bit; a new level
