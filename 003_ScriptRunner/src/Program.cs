@@ -36,7 +36,7 @@ namespace ScriptRunner
                 {
                     log.ErrorFormat("Could not detect if powershell is installed, exiting");
                     Console.WriteLine("PowerShell was not detected.");
-                    Environment.ExitCode = 2;
+                    Environment.ExitCode = (int)ExitCodeEnum.PowershellNotDetected;
                     return;
                 }
                 var parser = new CommandLineParser();
@@ -66,7 +66,7 @@ namespace ScriptRunner
                 if (!policySuccess)
                 {
                     Console.WriteLine("Policy Execution Failed");
-                    Environment.ExitCode = 3;
+                    Environment.ExitCode = (int)ExitCodeEnum.ExecutionFailed;
                     // An empty result throws, so the general handler replaces exit code 3 with 5.
                     if (result.Equals(string.Empty))
                     {
@@ -77,26 +77,26 @@ namespace ScriptRunner
             }
             catch (FileNotFoundException fne)
             {
-                Environment.ExitCode = 6;
+                Environment.ExitCode = (int)ExitCodeEnum.ScriptFileNotFound;
                 Console.WriteLine($"Unable to load the policy file specified {fne.Message}");
             }
             catch (ArgumentException argEx)
             {
                 log.Error("Invalid Arguments provided {0}", argEx);
                 Console.WriteLine($"Invalid Arguments provided. {argEx.Message}");
-                Environment.ExitCode = 1;
+                Environment.ExitCode = (int)ExitCodeEnum.InvalidArguments;
             }
             catch (PolicyRequiresImpersonationException impersonateEx)
             {
                 log.Error("Policy Requires to run with administrative privileges", impersonateEx);
                 Console.WriteLine($"This Policy has one or more activities which require administrative privileges to execute. {impersonateEx.Message}");
-                Environment.ExitCode = 4;
+                Environment.ExitCode = (int)ExitCodeEnum.AdminPriviledgesRequired;
             }
             catch (Exception e)
             {
                 log.Error("Exception encountered: {0}", e);
                 Console.WriteLine($"Exception encountered {e.Message}");
-                Environment.ExitCode = 5;
+                Environment.ExitCode = (int)ExitCodeEnum.ExceptionEncountered;
             }
         }
 
