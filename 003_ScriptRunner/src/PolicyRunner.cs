@@ -94,12 +94,10 @@ namespace ScriptRunner
 
                 if (outputXml)
                 {
-                    var xml = PolicyResultsHandler.ToXml(policy.PolicyName);
-                    return xml;
+                    return PolicyResultsHandler.ToXml(policy.PolicyName);
                 }
 
-                var textOutput = PolicyResultsHandler.ToText();
-                return textOutput;
+                return PolicyResultsHandler.ToText();
 
             }
             catch (Exception e)

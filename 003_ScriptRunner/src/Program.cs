@@ -110,8 +110,7 @@ namespace ScriptRunner
         {
             if (File.Exists(policyPath))
             {
-                var xml = File.ReadAllText(policyPath);
-                return xml;
+                return File.ReadAllText(policyPath);
             }
             else
                 throw new FileNotFoundException("Could not load policy file", policyPath);

@@ -81,8 +81,7 @@ namespace ScriptRunnerDataProvider
         public IEnumerable<WindowsAuditRuleSetHeader> ListWindowsAuditRuleSets()
         {
             log.Debug("ListWindowsAuditRuleSets has been called.");
-            List<WindowsAuditRuleSetHeader> retVal = new List<WindowsAuditRuleSetHeader>();
-            return retVal;
+            return new List<WindowsAuditRuleSetHeader>();
         }
         
         /// <summary>
@@ -116,8 +115,7 @@ namespace ScriptRunnerDataProvider
         public IList<CustomObject> GetCustomObjects()
         {
             log.Debug("GetCustomObjects has been called.");
-            List<CustomObject> retVal = new List<CustomObject>();
-            return retVal;
+            return new List<CustomObject>();
         }
 
         public HeartbeatResult2 Heartbeat(string schedulePolicyHash, string customObjectHash, HeartbeatInformation heartbeatInformation)
