@@ -50,14 +50,14 @@ namespace ScriptRunner
                 var policyXml = LoadPolicyXmlFromFile(cmdArgs.AmpFilePath);
                 // Badly formed XML throws here and ends as exit code 5. The raw string goes to
                 // ParamBuilder and the parsed element to RunPolicy.
-                var policyXml_x = XElement.Parse(policyXml);
+                var policyElement = XElement.Parse(policyXml);
                 List<ParamDetails> paramDetails = ParamBuilder.BuildParamDetails(policyXml, cmdArgs.Params);
                 XDocument startParamXmlFromDetails = PolicyHelper.BuildStartParamXmlFromDetails(paramDetails);
 
                 var runner = new PolicyRunner();
 
                 bool policySuccess;
-                var result = runner.RunPolicy(policyXml_x, startParamXmlFromDetails.Root, cmdArgs.IsXmlOutput, cmdArgs.User, cmdArgs.Domain, cmdArgs.Password, out policySuccess);
+                var result = runner.RunPolicy(policyElement, startParamXmlFromDetails.Root, cmdArgs.IsXmlOutput, cmdArgs.User, cmdArgs.Domain, cmdArgs.Password, out policySuccess);
 
                 log.DebugFormat("Execution {0}\r\nOutput: {1}", policySuccess ? "Succeded" : "Failed", result);
                 Console.Write(result); //specifically do not want this appended with a newline
